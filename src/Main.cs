@@ -391,7 +391,7 @@ namespace ShrinkIt
 				scaleBitmap(bitmap, bSource);
 				// The output always gets the .jpg extension, whatever the input format. Inputs
 				// sharing a base name in different folders or formats map to the same output name.
-				saveName = txtDestination.Text + @"\" + Path.GetFileNameWithoutExtension(filename) + txtSuffix.Text + ".jpg";
+				saveName = Path.Combine(txtDestination.Text, Path.GetFileNameWithoutExtension(filename) + txtSuffix.Text + ".jpg");
 				// Save as JPEG using quality
 				try
 				{
