@@ -190,7 +190,10 @@ namespace ShrinkIt
 				}
 				try
 				{
-					int.Parse(sender.Text);
+					if (int.Parse(sender.Text) < 1)
+					{
+						throw new ArgumentOutOfRangeException();
+					}
 					sender.BackColor = SystemColors.Window;
 					return false;
 				}
@@ -243,6 +246,7 @@ namespace ShrinkIt
 				// around the image. It also clears the previous image, because ProcessImages
 				// reuses one bitmap for every file.
 				g.FillRectangle(brush, rDest);
+				brush.Dispose();
 
 				rSource.Width = src.Width;
 				rSource.Height = src.Height;
@@ -389,6 +393,7 @@ namespace ShrinkIt
 					continue;
 				}
 				scaleBitmap(bitmap, bSource);
+				bSource.Dispose();
 				// The output always gets the .jpg extension, whatever the input format. Inputs
 				// sharing a base name in different folders or formats map to the same output name.
 				saveName = Path.Combine(txtDestination.Text, Path.GetFileNameWithoutExtension(filename) + txtSuffix.Text + ".jpg");
@@ -408,6 +413,7 @@ namespace ShrinkIt
 					error = true;
 					// A save failure ends the whole batch, so the controls and cursor are restored
 					// here before returning.
+					bitmap.Dispose();
 					ChangeControlsState(true);
 					ChangeSizeControlsState();
 					Cursor = Cursors.Default;
@@ -415,6 +421,7 @@ namespace ShrinkIt
 				}
 				current++;
 			}
+			bitmap.Dispose();
 			Cursor = Cursors.Default;
 			if (error == false)
 			{

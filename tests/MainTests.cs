@@ -321,6 +321,7 @@ namespace ShrinkIt.Tests
 		[InlineData("", true)]
 		[InlineData("0100", true)]
 		[InlineData("12a", true)]
+		[InlineData("-100", true)]
 		[InlineData("120", false)]
 		public void SizeTextMustBeANumberNotStartingWithZero(string text, bool invalid)
 		{
