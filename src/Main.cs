@@ -253,8 +253,8 @@ namespace ShrinkIt
 
 				if (chkPreserveRatio.Checked)
 				{
-					float aspectratioSrc = (float)src.Width / (float)src.Height;
-					float aspectratioDest = (float)dest.Width / (float)dest.Height;
+					float aspectratioSrc = (float)src.Width / src.Height;
+					float aspectratioDest = (float)dest.Width / dest.Height;
 					// A source wider than the target fills the width with bars above and below,
 					// otherwise it fills the height with bars at the sides. A 1600x1200 source
 					// (ratio 1.333) into 480x272 (ratio 1.765) takes the else branch: width
@@ -262,14 +262,14 @@ namespace ShrinkIt
 					if(aspectratioSrc > aspectratioDest)
 					{
 						rDest.Width = dest.Width;
-						rDest.Height = (int)((float)dest.Width/(float)aspectratioSrc);
+						rDest.Height = (int)(dest.Width/aspectratioSrc);
 						rDest.X = 0;
 						rDest.Y = (dest.Height - rDest.Height)/2;
 					}
 					else
 					{
 						rDest.Height = dest.Height;
-						rDest.Width = (int)((float)dest.Height*(float)aspectratioSrc);
+						rDest.Width = (int)(dest.Height*aspectratioSrc);
 						rDest.X = (dest.Width - rDest.Width)/2;
 						rDest.Y = 0;
 					}
@@ -375,7 +375,7 @@ namespace ShrinkIt
 			{
 				// This is set before each file, so with 3 files it shows 0, 33 and 66. It reaches
 				// 100 only in the final step below.
-				progressBar.Value = (int)(100.0f * ((float)current / (float)total));
+				progressBar.Value = (int)(100.0f * ((float)current / total));
 				Bitmap bSource;
 				try {
 					bSource = new Bitmap(filename);
