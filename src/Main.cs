@@ -354,8 +354,7 @@ namespace ShrinkIt
 			Bitmap bitmap;
 			if (radioPresetSize.Checked)
 			{
-				OutputSize choice;
-				choice = cmbSize.SelectedItem as OutputSize;
+				OutputSize choice = cmbSize.SelectedItem as OutputSize;
 				// One output bitmap of the target size is shared by all files, and every output
 				// has exactly that size.
 				bitmap = new Bitmap(choice.width, choice.height);
@@ -367,9 +366,7 @@ namespace ShrinkIt
 
 			ImageCodecInfo codecInfo = GetEncoderInfo("image/jpeg");
 			System.Drawing.Imaging.Encoder encoder = System.Drawing.Imaging.Encoder.Quality;
-			EncoderParameter encodingParameter;
 			EncoderParameters encodingParameters = new EncoderParameters(1);
-			string saveName;
 
 			foreach (string filename in images)
 			{
@@ -396,13 +393,12 @@ namespace ShrinkIt
 				bSource.Dispose();
 				// The output always gets the .jpg extension, whatever the input format. Inputs
 				// sharing a base name in different folders or formats map to the same output name.
-				saveName = Path.Combine(txtDestination.Text, Path.GetFileNameWithoutExtension(filename) + txtSuffix.Text + ".jpg");
+				string saveName = Path.Combine(txtDestination.Text, Path.GetFileNameWithoutExtension(filename) + txtSuffix.Text + ".jpg");
 				// Save as JPEG using quality
 				try
 				{
 					// The quality value goes to the JPEG encoder as its single parameter.
-					encodingParameter = new EncoderParameter(encoder, trackBarQuality.Value);
-					encodingParameters.Param[0] = encodingParameter;
+					encodingParameters.Param[0] = new EncoderParameter(encoder, trackBarQuality.Value);
 					bitmap.Save(saveName, codecInfo, encodingParameters);
 					error = false;
 				}
@@ -476,11 +472,9 @@ namespace ShrinkIt
 
 		private void picShrinkDragDrop(object sender, DragEventArgs e)
 		{
-			string[] images;
 			// A file drop can include folders or non-images. These reach ProcessImages and are
 			// reported as load errors.
-			images = (string[])e.Data.GetData("FileDrop", false);
-			ProcessImages(images);
+			ProcessImages((string[])e.Data.GetData("FileDrop", false));
 		}
 
 		private void picShrinkClick(object sender, EventArgs e)
@@ -492,8 +486,7 @@ namespace ShrinkIt
 			dlg.Filter = "Image Files(*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG| All files (*.*)|*.*";
 			if (dlg.ShowDialog(this) == DialogResult.OK)
 			{
-				string[] images = dlg.FileNames;
-				ProcessImages(images);
+				ProcessImages(dlg.FileNames);
 			}
 		}
 
