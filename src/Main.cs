@@ -474,7 +474,7 @@ namespace ShrinkIt
 		{
 			// A file drop can include folders or non-images. These reach ProcessImages and are
 			// reported as load errors.
-			ProcessImages((string[])e.Data.GetData("FileDrop", false));
+			ProcessImages((string[])e.Data.GetData(DataFormats.FileDrop, false));
 		}
 
 		private void picShrinkClick(object sender, EventArgs e)
